@@ -118,12 +118,12 @@ namespace ISPP
             {
                 // x is treated as the angle ωt in radians. 12 radians is just under two full
                 // cycles, since 2π ≈ 6.28.
-                v[counter] = va * Math.Sin(x[counter]);
+                v[counter] = va * Math.Cos(x[counter]);
                 // The current is drawn relative to the voltage, not at its own absolute phase. v
                 // always starts at phase 0 and i is shifted back by z. Moving both phase sliders
                 // by the same amount therefore leaves chart1, chart2 and the P, Q and power-factor
                 // boxes unchanged; only the phasors in chart3 rotate.
-                i[counter] = ia * Math.Sin(x[counter] - z);
+                i[counter] = ia * Math.Cos(x[counter] - z);
                 // p equals pp + pq term by term, with pp = 0.5*va*ia*pf2*(1 + cos 2x) and pq =
                 // 0.5*va*ia*sin*sin 2x. Expanded, this is p = 0.5*va*ia*(cos z + cos(2x − z)). It
                 // therefore peaks at 0.5*va*ia*(cos z + 1) and bottoms out at 0.5*va*ia*(cos z −
@@ -452,8 +452,8 @@ namespace ISPP
 
             for (int counter = 0; counter < k; counter++)
             {
-                v[counter] = va * Math.Sin(x[counter]);
-                i[counter] = ia * Math.Sin(x[counter] - z);
+                v[counter] = va * Math.Cos(x[counter]);
+                i[counter] = ia * Math.Cos(x[counter] - z);
                 p[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter])) + 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
                 pp[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter]));
                 pq[counter] = 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
@@ -732,8 +732,8 @@ namespace ISPP
 
             for (int counter = 0; counter < k; counter++)
             {
-                v[counter] = va * Math.Sin(x[counter]);
-                i[counter] = ia * Math.Sin(x[counter] - z);
+                v[counter] = va * Math.Cos(x[counter]);
+                i[counter] = ia * Math.Cos(x[counter] - z);
                 p[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter])) + 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
                 pp[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter]));
                 pq[counter] = 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
@@ -1012,8 +1012,8 @@ namespace ISPP
 
             for (int counter = 0; counter < k; counter++)
             {
-                v[counter] = va * Math.Sin(x[counter]);
-                i[counter] = ia * Math.Sin(x[counter] - z);
+                v[counter] = va * Math.Cos(x[counter]);
+                i[counter] = ia * Math.Cos(x[counter] - z);
                 p[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter])) + 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
                 pp[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter]));
                 pq[counter] = 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
@@ -1292,8 +1292,8 @@ namespace ISPP
 
             for (int counter = 0; counter < k; counter++)
             {
-                v[counter] = va * Math.Sin(x[counter]);
-                i[counter] = ia * Math.Sin(x[counter] - z);
+                v[counter] = va * Math.Cos(x[counter]);
+                i[counter] = ia * Math.Cos(x[counter] - z);
                 p[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter])) + 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
                 pp[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter]));
                 pq[counter] = 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
