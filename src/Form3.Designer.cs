@@ -27,6 +27,7 @@ namespace ISPP
             this.textBox1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textBox1.TabIndex = 0;
+            this.textBox1.TabStop = false;
             this.textBox1.Text = "اسلایدرها:\r\n" +
                 "دامنه سیگنال ولتاژ و دامنه سیگنال جریان: از 0 تا 10 ولت و آمپر.\r\n" +
                 "فاز سیگنال ولتاژ و فاز سیگنال جریان: از 90- تا 90+ درجه.\r\n\r\n" +
