@@ -29,7 +29,7 @@ namespace ISPP
         private void Form1_Load(object sender, EventArgs e)
         {
             // chart 1
-            double dx = 0.1, x1 = dx; ; double x2 = 0;
+            double dx = 0.1, x1 = dx; double x2 = 0;
             // The quotient 12 / 0.1 may come out a hair below 120 in double arithmetic.
             // Convert.ToInt32 rounds to the nearest integer, so k is still 120, where a plain cast
             // could give 119. k must be taken here, before the loop below starts using dx as a
@@ -398,7 +398,7 @@ namespace ISPP
         {
             #region change
             // chart 1
-            double dx = 0.1, x1 = dx; ; double x2 = 0;
+            double dx = 0.1, x1 = dx; double x2 = 0;
             int k = Convert.ToInt32(12 / dx);
             double[] x = new double[k];
             double[] v = new double[k];
@@ -678,7 +678,7 @@ namespace ISPP
         {
             #region change
             // chart 1
-            double dx = 0.1, x1 = dx; ; double x2 = 0;
+            double dx = 0.1, x1 = dx; double x2 = 0;
             int k = Convert.ToInt32(12 / dx);
             double[] x = new double[k];
             double[] v = new double[k];
@@ -958,7 +958,7 @@ namespace ISPP
         {
             #region change
             // chart 1
-            double dx = 0.1, x1 = dx; ; double x2 = 0;
+            double dx = 0.1, x1 = dx; double x2 = 0;
             int k = Convert.ToInt32(12 / dx);
             double[] x = new double[k];
             double[] v = new double[k];
@@ -1238,7 +1238,7 @@ namespace ISPP
         {
             #region change
             // chart 1
-            double dx = 0.1, x1 = dx; ; double x2 = 0;
+            double dx = 0.1, x1 = dx; double x2 = 0;
             int k = Convert.ToInt32(12 / dx);
             double[] x = new double[k];
             double[] v = new double[k];
