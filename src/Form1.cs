@@ -41,7 +41,6 @@ namespace ISPP
             double[] p = new double[k];
             double[] pp = new double[k];
             double[] pq = new double[k];
-            double[] ppcon = new double[k];
             double[] o = new double[k];
 
 
@@ -131,7 +130,6 @@ namespace ISPP
                 p[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter])) + 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
                 pp[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter]));
                 pq[counter] = 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
-                ppcon[counter] = 0.5 * va * ia * pf2;
                 o[counter] = 0;
             }
             // Clearing removes the designer's Series1 and, on later calls, the series from the
@@ -406,7 +404,6 @@ namespace ISPP
             double[] p = new double[k];
             double[] pp = new double[k];
             double[] pq = new double[k];
-            double[] ppcon = new double[k];
             double[] o = new double[k];
 
 
@@ -455,7 +452,6 @@ namespace ISPP
                 p[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter])) + 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
                 pp[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter]));
                 pq[counter] = 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
-                ppcon[counter] = 0.5 * va * ia * pf2;
                 o[counter] = 0;
             }
             // Clearing matters most here, because this runs on every slider step. Without it each
@@ -686,7 +682,6 @@ namespace ISPP
             double[] p = new double[k];
             double[] pp = new double[k];
             double[] pq = new double[k];
-            double[] ppcon = new double[k];
             double[] o = new double[k];
 
 
@@ -735,7 +730,6 @@ namespace ISPP
                 p[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter])) + 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
                 pp[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter]));
                 pq[counter] = 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
-                ppcon[counter] = 0.5 * va * ia * pf2;
                 o[counter] = 0;
             }
             // Each step starts from empty series, as in the other handlers.
@@ -966,7 +960,6 @@ namespace ISPP
             double[] p = new double[k];
             double[] pp = new double[k];
             double[] pq = new double[k];
-            double[] ppcon = new double[k];
             double[] o = new double[k];
 
 
@@ -1015,7 +1008,6 @@ namespace ISPP
                 p[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter])) + 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
                 pp[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter]));
                 pq[counter] = 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
-                ppcon[counter] = 0.5 * va * ia * pf2;
                 o[counter] = 0;
             }
             // Each step starts from empty series, as in the other handlers.
@@ -1246,7 +1238,6 @@ namespace ISPP
             double[] p = new double[k];
             double[] pp = new double[k];
             double[] pq = new double[k];
-            double[] ppcon = new double[k];
             double[] o = new double[k];
 
 
@@ -1295,7 +1286,6 @@ namespace ISPP
                 p[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter])) + 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
                 pp[counter] = 0.5 * (va * ia * pf2 + va * ia * pf2 * Math.Cos(2 * x[counter]));
                 pq[counter] = 0.5 * (va * ia * sin * Math.Sin(2 * x[counter]));
-                ppcon[counter] = 0.5 * va * ia * pf2;
                 o[counter] = 0;
             }
             // Each step starts from empty series, as in the other handlers.
